@@ -21,7 +21,7 @@ namespace BestPractices.Infrastructure {
         }
 
         public string GetText() {
-            return Text; ;
+            return Text;
         }
     }
 }
